@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="MobileWeb.asmx.cs" Class="SMARPHONE.Principal.Facade.MOBILE" %>

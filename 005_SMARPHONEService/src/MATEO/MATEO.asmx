@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="MATEO.asmx.cs" Class="SMARPHONE.Service.MATEO.MATEO" %>

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="PCO.asmx.cs" Class="SMARPHONE.Service.PCO.PCO" %>
