@@ -21,7 +21,7 @@ detener
 CNX=$(grep -o 'connectionString="[^"]*"' "$ROOT/005_SMARPHONEService/src/Web.config" | head -1)
 campo() { echo "$CNX" | grep -o "$1=[^;\"]*" | cut -d= -f2; }
 BD=$(campo Database); USUARIO=$(campo "User ID"); CLAVE=$(campo Password)
-service mariadb start >/dev/null
+service mariadb start > "$RUN/mariadb.out" 2>&1
 mariadb -e "CREATE DATABASE IF NOT EXISTS \`$BD\`;
   CREATE USER IF NOT EXISTS '$USUARIO'@'localhost' IDENTIFIED BY '$CLAVE';
   CREATE USER IF NOT EXISTS '$USUARIO'@'127.0.0.1' IDENTIFIED BY '$CLAVE';
@@ -31,8 +31,8 @@ for f in "$ROOT"/stubs/db/*.sql; do mariadb "$BD" < "$f"; done
 
 nohup mono "$ROOT/stubs/Seguridad/bin/Debug/net48/srvSeguridad.StandIn.exe" > "$RUN/seguridad.log" 2>&1 &
 for app in 005_SMARPHONEService:9082 004_SMARPHONEPrincipal:9081; do
-  (cd "$ROOT/${app%:*}/src" && nohup fastcgi-mono-server4 --applications=/:"$ROOT/${app%:*}/src/" \
-     --socket=tcp:127.0.0.1:"${app#*:}" > "$RUN/${app%:*}.log" 2>&1 &)
+  nohup fastcgi-mono-server4 --applications=/:"$ROOT/${app%:*}/src/" --socket=tcp:127.0.0.1:"${app#*:}" \
+    > "$RUN/${app%:*}.log" 2>&1 &
 done
 
 servidor() {
@@ -59,7 +59,7 @@ $(servidor 8082 "$ROOT/005_SMARPHONEService/src" 9082)
 $(servidor 8081 "$ROOT/004_SMARPHONEPrincipal/src" 9081)
 }
 EOF
-nginx -c "$RUN/nginx.conf" -p "$RUN"
+nginx -c "$RUN/nginx.conf" -p "$RUN" > "$RUN/nginx.out" 2>&1
 
 # Each app compiles its .asmx on the first request: wait until they answer, the stand-in too.
 esperar() {
