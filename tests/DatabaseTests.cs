@@ -30,11 +30,17 @@ namespace SMARPHONE.Tests
             objDatabase.AddParameterIn("p_ID", Database.ExpectedType.Number, "2");
             objDatabase.AddParameterIn("p_NOMBRE", OracleType.VarChar, "Segundo");
             objDatabase.ExecuteNonQueryBySQL("INSERT INTO PRUEBA_DATABASE VALUES (@p_ID, @p_NOMBRE)");
+            objDatabase.ExecuteNonQueryBySQL("INSERT INTO PRUEBA_DATABASE VALUES (1, 'Primero')");
 
-            Assert.Equal(new object[] { 2, "Segundo" }, objDatabase.ExecuteDataSetBySQL("SELECT ID, NOMBRE FROM PRUEBA_DATABASE").Tables[0].Rows[0].ItemArray);
-            OracleDataReader dr = objDatabase.ExecuteReaderBySQL("SELECT NOMBRE FROM PRUEBA_DATABASE");
+            objDatabase.AddParameterIn("p_ID", Database.ExpectedType.Number, "2");
+            DataTable dt = objDatabase.ExecuteDataSetBySQL("SELECT ID, NOMBRE FROM PRUEBA_DATABASE WHERE ID = @p_ID").Tables[0];
+            Assert.Equal(new object[] { 2, "Segundo" }, dt.Rows[0].ItemArray);
+            Assert.Equal(1, dt.Rows.Count);
+            objDatabase.AddParameterIn("p_ID", Database.ExpectedType.Number, "1");
+            OracleDataReader dr = objDatabase.ExecuteReaderBySQL("SELECT NOMBRE FROM PRUEBA_DATABASE WHERE ID = @p_ID");
             Assert.True(dr.Read());
-            Assert.Equal("Segundo", dr["NOMBRE"]);
+            Assert.Equal("Primero", dr["NOMBRE"]);
+            Assert.False(dr.Read());
             dr.Close();
             objDatabase.CloseConnection();
         }

@@ -1,5 +1,8 @@
 using System.Collections;
+using System.Configuration;
 using System.Data;
+using System.Net;
+using System.Text;
 using SMARPHONE.Bussines.Entity.PCO;
 using SMARPHONE.Bussines.Logic.PCO;
 using SMARPHONE.Service.PCO;
@@ -22,12 +25,21 @@ namespace SMARPHONE.Tests
         }
 
         [Fact]
-        public void USP_GET_MENU_PCO_da_menus_y_submenus_separados_por_barra()
+        public void USP_GET_MENU_PCO_da_menus_y_submenus_separados_por_barra_tambien_desde_script()
         {
-            Assert.Equal("[{\"ID_MENU\":\"01\",\"DE_MENU\":\"Recepción\",\"IM_MENU\":\"rec.png\",\"OB_MENU\":\"frmRec\"},"
+            string strMenus = "[{\"ID_MENU\":\"01\",\"DE_MENU\":\"Recepción\",\"IM_MENU\":\"rec.png\",\"OB_MENU\":\"frmRec\"},"
                 + "{\"ID_MENU\":\"02\",\"DE_MENU\":\"Despacho\",\"IM_MENU\":null,\"OB_MENU\":\"frmDes\"}]|"
-                + "[{\"ID_SUB_MENU\":\"01\",\"ID_MENU\":\"02\",\"DE_MENU\":\"Cola\",\"IM_MENU\":\"cola.png\",\"OB_MENU\":\"frmCola\"}]",
-                new PCO().USP_GET_MENU_PCO("07", ""));
+                + "[{\"ID_SUB_MENU\":\"01\",\"ID_MENU\":\"02\",\"DE_MENU\":\"Cola\",\"IM_MENU\":\"cola.png\",\"OB_MENU\":\"frmCola\"}]";
+            Assert.Equal(strMenus, new PCO().USP_GET_MENU_PCO("07", ""));
+
+            // Client script loads the service's proxy from /js and calls the method as JSON.
+            string strUrl = ConfigurationManager.AppSettings["UrlPco"];
+            WebClient wc = new WebClient();
+            wc.Encoding = Encoding.UTF8;
+            Assert.Contains("USP_GET_MENU_PCO:function(arrParametros,Menu,", wc.DownloadString(strUrl + "/js"));
+            wc.Headers[HttpRequestHeader.ContentType] = "application/json; charset=utf-8";
+            Assert.Equal("{\"d\":\"" + strMenus.Replace("\"", "\\\"") + "\"}",
+                wc.UploadString(strUrl + "/USP_GET_MENU_PCO", "{\"arrParametros\":\"07\",\"Menu\":\"\"}"));
         }
 
         [Fact]

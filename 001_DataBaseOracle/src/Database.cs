@@ -403,9 +403,9 @@ namespace DataBase_Oracle
                 this.oCommand.CommandType = CommandType.Text;
                 OpenConnection();
 
-                // The adapter is built from strSQL and the connection alone, so parameters and
-                // timeout set on oCommand do not reach this query.
-                OracleDataAdapter da = new OracleDataAdapter(strSQL, oConnection);
+                // The adapter uses the shared command, so the parameters and timeout set on it
+                // reach this query.
+                OracleDataAdapter da = new OracleDataAdapter(oCommand);
                 DataSet ds = new DataSet();
                 // Fill is given a connection that is already open, so it leaves it open. The
                 // finally block closes it.
@@ -432,15 +432,19 @@ namespace DataBase_Oracle
             OpenConnection();
             try
             {
-                OracleCommand cmd = new OracleCommand(strSQL, oConnection);
+                // The shared command runs the query, with the parameters and timeout set on it.
+                OracleCommand cmd = this.oCommand;
+                cmd.CommandText = strSQL;
+                cmd.CommandTimeout = this.iTimeOut;
+                cmd.CommandType = CommandType.Text;
+                cmd.Connection = oConnection;
 
                 // The reader reads through oConnection, so the connection is left open on success.
                 // The caller must close the reader or call CloseConnection, and must not start
                 // another Execute call first, because OpenConnection would close it.
                 OracleDataReader reader = cmd.ExecuteReader();
 
-                // This clears parameters on the shared command, not on cmd. Any parameters added
-                // before this call are discarded without being sent.
+                // Parameters are cleared once sent, so they have to be added again before every call.
                 oCommand.Parameters.Clear();
 
                 return reader;

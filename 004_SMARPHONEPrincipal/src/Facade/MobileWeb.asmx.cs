@@ -51,6 +51,7 @@ namespace SMARPHONE.Principal.Facade
             beTM_USUARIO oUsuario = new beTM_USUARIO();
             IsrvSeguridadClient objSegu = new IsrvSeguridadClient();
             bool resultado = objSegu.metValidar_Usuario(out oUsuario, out Msj, Usuario, Pass);
+            objSegu.Close();
             if (resultado == true)
             {
                 return oUsuario.CO_USUA.ToString();

@@ -20,6 +20,7 @@ namespace SMARPHONE.Service.PCO
     [WebService(Namespace = "http://tempuri.org/")]
     [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
     [System.ComponentModel.ToolboxItem(false)]
+    [System.Web.Script.Services.ScriptService]
     public class PCO : System.Web.Services.WebService
     {
         [WebMethod]
