@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts what the two web apps need, after `dotnet build SMARPHONE.sln`: MariaDB with the schema of
-# stubs/db loaded into the database that 005's connection string names, the sign-in stand-in
-# (stubs/Seguridad) on 8083, and 005 (8082) and 004 (8081) on fastcgi-mono-server4 behind nginx.
+# stubs/db loaded into the database that SMARPHONE.Service's connection string names, the sign-in stand-in
+# (stubs/Seguridad) on 8083, and SMARPHONE.Service (8082) and SMARPHONE.Principal (8081) on fastcgi-mono-server4 behind nginx.
 # Logs, pids and the nginx config go to .run/. `bash start.sh stop` stops the apps.
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")" && pwd)
@@ -17,8 +17,8 @@ detener() {
 detener
 [ "${1:-}" = "stop" ] && exit 0
 
-# The database, user and password are those of 005's connection string.
-CNX=$(grep -o 'connectionString="[^"]*"' "$ROOT/005_SMARPHONEService/src/Web.config" | head -1)
+# The database, user and password are those of SMARPHONE.Service's connection string.
+CNX=$(grep -o 'connectionString="[^"]*"' "$ROOT/SMARPHONE.Service/src/Web.config" | head -1)
 campo() { echo "$CNX" | grep -o "$1=[^;\"]*" | cut -d= -f2; }
 BD=$(campo Database); USUARIO=$(campo "User ID"); CLAVE=$(campo Password)
 service mariadb start > "$RUN/mariadb.out" 2>&1
@@ -30,7 +30,7 @@ mariadb -e "CREATE DATABASE IF NOT EXISTS \`$BD\`;
 for f in "$ROOT"/stubs/db/*.sql; do mariadb "$BD" < "$f"; done
 
 nohup mono "$ROOT/stubs/Seguridad/bin/Debug/net48/srvSeguridad.StandIn.exe" > "$RUN/seguridad.log" 2>&1 &
-for app in 005_SMARPHONEService:9082 004_SMARPHONEPrincipal:9081; do
+for app in SMARPHONE.Service:9082 SMARPHONE.Principal:9081; do
   nohup fastcgi-mono-server4 --applications=/:"$ROOT/${app%:*}/src/" --socket=tcp:127.0.0.1:"${app#*:}" \
     > "$RUN/${app%:*}.log" 2>&1 &
 done
@@ -55,8 +55,8 @@ error_log $RUN/nginx.log;
 events {}
 http {
   access_log off;
-$(servidor 8082 "$ROOT/005_SMARPHONEService/src" 9082)
-$(servidor 8081 "$ROOT/004_SMARPHONEPrincipal/src" 9081)
+$(servidor 8082 "$ROOT/SMARPHONE.Service/src" 9082)
+$(servidor 8081 "$ROOT/SMARPHONE.Principal/src" 9081)
 }
 EOF
 nginx -c "$RUN/nginx.conf" -p "$RUN" > "$RUN/nginx.out" 2>&1
@@ -73,6 +73,6 @@ esperar http://localhost:8083/srvSeguridad.svc .
 esperar http://localhost:8082/MATEO/MATEO.asmx/HelloWorld 200
 esperar http://localhost:8082/PCO/PCO.asmx/HelloWorld 200
 esperar http://localhost:8081/Facade/MobileWeb.asmx/Metodo_JSON 200
-echo "SMARPHONE.Service (005):   http://localhost:8082/MATEO/MATEO.asmx  http://localhost:8082/PCO/PCO.asmx"
-echo "SMARPHONE.Principal (004): http://localhost:8081/Facade/MobileWeb.asmx"
-echo "Sign-in stand-in:          http://localhost:8083/srvSeguridad.svc"
+echo "SMARPHONE.Service:   http://localhost:8082/MATEO/MATEO.asmx  http://localhost:8082/PCO/PCO.asmx"
+echo "SMARPHONE.Principal: http://localhost:8081/Facade/MobileWeb.asmx"
+echo "Sign-in stand-in:    http://localhost:8083/srvSeguridad.svc"

@@ -9,7 +9,7 @@ using Xunit;
 namespace SMARPHONE.Tests
 {
     /// <summary>
-    /// 005's MATEO web service and 003's EstadisticasMateoBL on rows of company 7.
+    /// SMARPHONE.Service's MATEO web service and SMARPHONE.Bussines.Logic's EstadisticasMateoBL on rows of company 7.
     /// </summary>
     public class MateoTests
     {

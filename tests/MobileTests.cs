@@ -6,8 +6,8 @@ using Xunit;
 namespace SMARPHONE.Tests
 {
     /// <summary>
-    /// 004's MOBILE facade as its users call it (form POST to the running app), so that it reaches
-    /// 005 through its SOAP proxy and the sign-in stand-in through its WCF client with its own
+    /// SMARPHONE.Principal's MOBILE facade as its users call it (form POST to the running app), so that it reaches
+    /// SMARPHONE.Service through its SOAP proxy and the sign-in stand-in through its WCF client with its own
     /// Web.config. In-process, the proxy's first call hands Mono's configuration over to System.Web
     /// and the test's App.config is no longer read.
     /// </summary>

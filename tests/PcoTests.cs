@@ -11,7 +11,7 @@ using Xunit;
 namespace SMARPHONE.Tests
 {
     /// <summary>
-    /// 005's PCO web service and 003's BLTB001 on menus of company 7.
+    /// SMARPHONE.Service's PCO web service and SMARPHONE.Bussines.Logic's BLTB001 on menus of company 7.
     /// </summary>
     public class PcoTests
     {

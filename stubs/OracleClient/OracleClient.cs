@@ -1,5 +1,5 @@
 // Stand-in for System.Data.OracleClient, the Oracle data provider: no Oracle client library or
-// server can be had on these machines. It holds only the members that 001_DataBaseOracle's
+// server can be had on these machines. It holds only the members that DataBase_Oracle's
 // Database.cs uses, and hands every call on to MariaDB through MySqlConnector. A stored procedure
 // is called with its named parameters; an output Cursor parameter has no MariaDB counterpart and is
 // not sent: the procedure's result sets stand in for the cursors, one DataSet table each.
