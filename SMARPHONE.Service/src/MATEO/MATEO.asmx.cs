@@ -42,8 +42,7 @@ namespace SMARPHONE.Service.MATEO
             JavaScriptSerializer Serializar = new JavaScriptSerializer();
             // The list is serialized explicitly and the string is returned, so a ScriptService
             // JSON call wraps it again and the caller sees a JSON string holding JSON.
-            object Objeto = ObjetosSerili(dt);
-            return Serializar.Serialize(Objeto);
+            return Serializar.Serialize(ObjetosSerializables(dt));
         }
 
         [WebMethod]
@@ -53,8 +52,7 @@ namespace SMARPHONE.Service.MATEO
             EstadisticasMateoBL objEstadisticasMateoBL = new EstadisticasMateoBL();
             DataTable dt = objEstadisticasMateoBL.GF_DIA_MES(SetParametros(arrParametros));
             JavaScriptSerializer Serializar = new JavaScriptSerializer();
-            object Objeto = ObjetosSerili(dt);
-            return Serializar.Serialize(Objeto);
+            return Serializar.Serialize(ObjetosSerializables(dt));
         }
 
         [WebMethod]
@@ -64,8 +62,7 @@ namespace SMARPHONE.Service.MATEO
             EstadisticasMateoBL objEstadisticasMateoBL = new EstadisticasMateoBL();
             DataTable dt = objEstadisticasMateoBL.GF_MES_ANIO(SetParametros(arrParametros));
             JavaScriptSerializer Serializar = new JavaScriptSerializer();
-            object Objeto = ObjetosSerili(dt);
-            return Serializar.Serialize(Objeto);
+            return Serializar.Serialize(ObjetosSerializables(dt));
         }
 
 
@@ -76,8 +73,7 @@ namespace SMARPHONE.Service.MATEO
             EstadisticasMateoBL objEstadisticasMateoBL = new EstadisticasMateoBL();
             DataTable dt = objEstadisticasMateoBL.GF_HORA_DIA(SetParametros(arrParametros));
             JavaScriptSerializer Serializar = new JavaScriptSerializer();
-            object Objeto = ObjetosSerili(dt);
-            return Serializar.Serialize(Objeto);
+            return Serializar.Serialize(ObjetosSerializables(dt));
         }
 
 
@@ -88,8 +84,7 @@ namespace SMARPHONE.Service.MATEO
             EstadisticasMateoBL objEstadisticasMateoBL = new EstadisticasMateoBL();
             // The business layer already returns the response text, so it is passed through
             // unserialized.
-            string json = objEstadisticasMateoBL.USP_INS_ENVIO_EXCEL(SetParametros(arrParametros));
-            return json;
+            return objEstadisticasMateoBL.USP_INS_ENVIO_EXCEL(SetParametros(arrParametros));
         }
 
         [WebMethod]
@@ -100,8 +95,7 @@ namespace SMARPHONE.Service.MATEO
             // The menu is fixed here; the parameter string is never read.
             string[] Menu = { "Simulador", "Servicio", "Impresión Volantes", "Contactenos", "Preguntas Frecuentes", "Consulta" };
             JavaScriptSerializer Serializar = new JavaScriptSerializer();
-            var Objeto = Menu;
-            return Serializar.Serialize(Objeto);
+            return Serializar.Serialize(Menu);
         }
 
         /// <summary>
@@ -109,9 +103,8 @@ namespace SMARPHONE.Service.MATEO
         /// objects with every value as a string; DBNull becomes an empty string. No rows gives
         /// "[]".
         /// </summary>
-        private List<Object> ObjetosSerili(DataTable Tabla)
+        private List<Object> ObjetosSerializables(DataTable Tabla)
         {
-            Dictionary<string, object> dictDocuments = new Dictionary<string, object>();
             List<Object> ListaTransferencia = new List<Object>();
 
             for (int i = 0; i < Tabla.Rows.Count; i++)
@@ -121,7 +114,7 @@ namespace SMARPHONE.Service.MATEO
                 {
                     // Single quotes are stripped from column names. If two names differ only by
                     // quotes, Add throws on the duplicate key.
-                    DictionaryTipo.Add(Tabla.Columns[j].ColumnName.ToString().Replace("'", ""), Tabla.Rows[i][j].ToString());
+                    DictionaryTipo.Add(Tabla.Columns[j].ColumnName.Replace("'", ""), Tabla.Rows[i][j].ToString());
                 }
                 ListaTransferencia.Add(DictionaryTipo);
             }
@@ -140,7 +133,7 @@ namespace SMARPHONE.Service.MATEO
             //agregamos cada campo a la lista de parámetros
             for (int i = 0; i < Parametro.Count(); i++)
             {
-                Param.Add(Parametro[i].ToString());
+                Param.Add(Parametro[i]);
             }
             return Param;
         }

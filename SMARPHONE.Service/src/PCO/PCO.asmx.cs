@@ -63,9 +63,7 @@ namespace SMARPHONE.Service.PCO
             List<BEREC001> objMENU_RECEPCION = new List<BEREC001>();
         
             objBLTB001.USP_GET_MENU_RECEPCION(SetParametros(arrParametros), ref objMENU_RECEPCION);
-            string JSON_JSON_RECEPCION = new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(objMENU_RECEPCION);
-            
-            return JSON_JSON_RECEPCION;
+            return new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(objMENU_RECEPCION);
         }
         #endregion
 
@@ -75,9 +73,8 @@ namespace SMARPHONE.Service.PCO
         /// Each row becomes a dictionary of string values keyed by column name, with single quotes
         /// stripped. Names that clash after stripping make Add throw.
         /// </summary>
-        private List<Object> ObjetosSerili(DataTable Tabla)
+        private List<Object> ObjetosSerializables(DataTable Tabla)
         {
-            Dictionary<string, object> dictDocuments = new Dictionary<string, object>();
             List<Object> ListaTransferencia = new List<Object>();
 
             for (int i = 0; i < Tabla.Rows.Count; i++)
@@ -85,7 +82,7 @@ namespace SMARPHONE.Service.PCO
                 Dictionary<string, object> DictionaryTipo = new Dictionary<string, object>();
                 for (int j = 0; j < Tabla.Columns.Count; j++)
                 {
-                    DictionaryTipo.Add(Tabla.Columns[j].ColumnName.ToString().Replace("'", ""), Tabla.Rows[i][j].ToString());
+                    DictionaryTipo.Add(Tabla.Columns[j].ColumnName.Replace("'", ""), Tabla.Rows[i][j].ToString());
                 }
                 ListaTransferencia.Add(DictionaryTipo);
             }
@@ -103,7 +100,7 @@ namespace SMARPHONE.Service.PCO
             //agregamos cada campo a la lista de parámetros
             for (int i = 0; i < Parametro.Count(); i++)
             {
-                Param.Add(Parametro[i].ToString());
+                Param.Add(Parametro[i]);
             }
             return Param;
         }
