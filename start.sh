@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Starts what the two web apps need, after `dotnet build SMARPHONE.sln`: MariaDB with the schema of
-# stubs/db loaded into the database that SMARPHONE.Service's connection string names, the sign-in stand-in
-# (stubs/Seguridad) on 8083, and SMARPHONE.Service (8082) and SMARPHONE.Principal (8081) on fastcgi-mono-server4 behind nginx.
+# stubs/db loaded into the database that SMARPHONE.Service's connection string names, the sign-in
+# stand-in (stubs/Seguridad) on 8083, and SMARPHONE.Service (8082) and SMARPHONE.Principal (8081)
+# on fastcgi-mono-server4 behind nginx.
 # Logs, pids and the nginx config go to .run/. `bash start.sh stop` stops the apps.
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")" && pwd)

@@ -8,7 +8,8 @@ using Xunit;
 namespace SMARPHONE.Tests
 {
     /// <summary>
-    /// DataBase_Oracle's Database: SQL text, procedures with AddParameterIn/Out and with a Hashtable, on company 8.
+    /// DataBase_Oracle's Database: SQL text, procedures with AddParameterIn/Out and with a Hashtable,
+    /// on company 8.
     /// </summary>
     public class DatabaseTests
     {

@@ -9,7 +9,8 @@ using Xunit;
 namespace SMARPHONE.Tests
 {
     /// <summary>
-    /// SMARPHONE.Service's MATEO web service and SMARPHONE.Bussines.Logic's EstadisticasMateoBL on rows of company 7.
+    /// SMARPHONE.Service's MATEO web service and SMARPHONE.Bussines.Logic's EstadisticasMateoBL on
+    /// rows of company 7.
     /// </summary>
     public class MateoTests
     {

@@ -6,10 +6,10 @@ using Xunit;
 namespace SMARPHONE.Tests
 {
     /// <summary>
-    /// SMARPHONE.Principal's MOBILE facade as its users call it (form POST to the running app), so that it reaches
-    /// SMARPHONE.Service through its SOAP proxy and the sign-in stand-in through its WCF client with its own
-    /// Web.config. In-process, the proxy's first call hands Mono's configuration over to System.Web
-    /// and the test's App.config is no longer read.
+    /// SMARPHONE.Principal's MOBILE facade as its users call it (form POST to the running app), so
+    /// that it reaches SMARPHONE.Service through its SOAP proxy and the sign-in stand-in through its
+    /// WCF client with its own Web.config. In-process, the proxy's first call hands Mono's
+    /// configuration over to System.Web and the test's App.config is no longer read.
     /// </summary>
     public class MobileTests
     {

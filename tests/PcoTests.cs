@@ -11,7 +11,8 @@ using Xunit;
 namespace SMARPHONE.Tests
 {
     /// <summary>
-    /// SMARPHONE.Service's PCO web service and SMARPHONE.Bussines.Logic's BLTB001 on menus of company 7.
+    /// SMARPHONE.Service's PCO web service and SMARPHONE.Bussines.Logic's BLTB001 on menus of
+    /// company 7.
     /// </summary>
     public class PcoTests
     {

@@ -1,7 +1,8 @@
-// Stand-in for the external security service (IsrvSeguridad) that SMARPHONE.Principal's SEGURIDAD client calls to
-// sign users in. That service is not rebuilt: this plain Mono program hosts only metValidar_Usuario,
-// with its own one-operation contract and data contract under the names and namespaces the client
-// expects, on http://localhost:8083/srvSeguridad.svc (or the address given as the first argument).
+// Stand-in for the external security service (IsrvSeguridad) that SMARPHONE.Principal's SEGURIDAD
+// client calls to sign users in. That service is not rebuilt: this plain Mono program hosts only
+// metValidar_Usuario, with its own one-operation contract and data contract under the names and
+// namespaces the client expects, on http://localhost:8083/srvSeguridad.svc (or the address given as
+// the first argument).
 // It checks the user and password against usuarios.txt beside it: one "usuario|clave|CO_USUA" line each.
 using System;
 using System.IO;

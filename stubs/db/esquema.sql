@@ -1,6 +1,7 @@
 -- Stand-in for the back end's Oracle schema: the tables and stored procedures that the data-access
--- part (SMARPHONE.Data.Access) calls, written for MariaDB. Where an Oracle procedure hands its rows back through an
--- output cursor, this one returns them as a result set, one per cursor and in the same order.
+-- part (SMARPHONE.Data.Access) calls, written for MariaDB. Where an Oracle procedure hands its rows
+-- back through an output cursor, this one returns them as a result set, one per cursor and in the
+-- same order.
 -- No sample data ships: the tests insert their own rows.
 
 CREATE TABLE IF NOT EXISTS TIENDA (
